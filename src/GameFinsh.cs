@@ -1,0 +1,15 @@
+using UnityEngine;
+using UnityEngine.UI;
+using UnityEngine.SceneManagement;
+
+public class GameFinsh : MonoBehaviour
+{
+    // 存储本地过关信息
+    private void OnEnable()
+    {
+        // Progress is stored per chapter under "Level" plus Indexnum, starting at 1; each enable
+        // adds one.
+        int index = PlayerPrefs.GetInt("Level" + GameManager.Indexnum, 1);
+        PlayerPrefs.SetInt("Level" + GameManager.Indexnum, index + 1);
+    }
+}

@@ -1,0 +1,19 @@
+using System.Collections;
+using System.Collections.Generic;
+using UnityEngine;
+
+public class TiShi : MonoBehaviour
+{
+
+    private void OnEnable()
+    {
+        // Restarts on each enable, so the hint always hides two seconds after showing.
+        StartCoroutine(WaitSecond1());
+    }
+
+    IEnumerator WaitSecond1()
+    {
+        yield return new WaitForSeconds(2);
+        gameObject.SetActive(false);
+    }
+}
