@@ -16,11 +16,11 @@ public class LevelButton : MonoBehaviour
     {
         SoundManger.Instance.PlayBtClick();
         // Each chapter holds 20 levels, so sibling 3 in chapter 2 gives 3 + 2 * 20 = 43.
-        int dete = transform.GetSiblingIndex() + GameManager.Indexnum * 20;
-        GameManager.IndexDate = dete;
-        Debug.Log(dete);
+        int level = transform.GetSiblingIndex() + GameManager.Indexnum * 20;
+        GameManager.IndexDate = level;
+        Debug.Log(level);
         // A type other than "2", "4", "6" or "8" loads no scene, though IndexDate is already set.
-        switch (GameManager.Instance.gameDates[dete].Type)
+        switch (GameManager.Instance.gameDates[level].Type)
         {
             case "2":
                 SceneManager.LoadScene("Game2");
