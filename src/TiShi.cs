@@ -8,10 +8,10 @@ public class TiShi : MonoBehaviour
     private void OnEnable()
     {
         // Restarts on each enable, so the hint always hides two seconds after showing.
-        StartCoroutine(WaitSecond1());
+        StartCoroutine(WaitAndHide());
     }
 
-    IEnumerator WaitSecond1()
+    IEnumerator WaitAndHide()
     {
         yield return new WaitForSeconds(2);
         gameObject.SetActive(false);
